@@ -947,6 +947,47 @@ namespace iKeeperMail
             }
         }
 
+        public String selectLoginUser()
+        {
+            String login_user = "";
+
+            using (SQLiteConnection CONN = this.getConnection())
+            {
+                // connection Open
+                try
+                {
+                    CONN.Open();
+
+                    using (SQLiteCommand CMD = CONN.CreateCommand())
+                    {
+                        StringBuilder lsQuery = new StringBuilder();
+
+                        lsQuery.Append("SELECT IFNULL(login_user, '') FROM ikp_config");
+
+                        CMD.CommandText = lsQuery.ToString();
+
+                        using (SQLiteDataReader iDR = CMD.ExecuteReader())
+                        {
+                            while (iDR.HasRows && iDR.Read())
+                            {
+                                login_user = iDR.GetString(0);
+                            }
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    logger.Error("[selectLoginUser]Error! msg=[" + e.Message + "]");
+                }
+                finally
+                {
+                    CONN.Close();
+                }
+            }
+
+            return login_user;
+        }
+
         public ConfigInfo selectConfigInfo(String id, String day)
         {
             ConfigInfo info = new ConfigInfo();
