@@ -137,7 +137,7 @@ namespace iKeeperMail
                 msg.Body = sb.ToString();
                 msg.BodyEncoding = Encoding.UTF8; //바디 인코딩                
                 msg.SubjectEncoding = Encoding.UTF8; //제목 인코딩
-                SmtpClient client = new SmtpClient("smtp.naver.com"); //SMTP 서버명
+                SmtpClient client = new SmtpClient(Config.getString("smtp_server")); //SMTP 서버명
                 client.Port = 587;
                 client.Credentials = new NetworkCredential("sender", "SMTP_PASSWORD_PLACEHOLDER");
                 client.EnableSsl = true;
