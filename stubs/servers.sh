@@ -24,7 +24,8 @@ fi
 tls="$here/tls"
 if [ ! -f "$tls/cert.pem" ]; then
     mkdir -p "$tls"
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
+    # a subject of its own, so that an older trusted stand-in certificate is never taken for it
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=localhost/O=stand-in $(date +%s%N)" \
         -addext subjectAltName=DNS:localhost -keyout "$tls/key.pem" -out "$tls/cert.pem" 2>/dev/null
     cert-sync --user "$tls/cert.pem" >/dev/null
 fi
