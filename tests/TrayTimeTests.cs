@@ -66,12 +66,7 @@ namespace iKeeperMail.Tests
                 conf.shutdown_mode = 2;
                 db.updateConfig(conf);
                 tray = Ui.LoginTray("kid", "1111");
-                Ui.When<FullScreen>(full =>
-                {
-                    Ui.Find<ComboBox>(full, "comboUser").SelectedItem = "관리자";
-                    Ui.Type(full, "textBoxPassword", "1234");
-                    Ui.Click(full, "loginButton");
-                });
+                Ui.Login("관리자", "1234");
                 lockScreenText = tray.getNotifyText();
                 Ui.Stop(tray);
             });

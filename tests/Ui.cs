@@ -123,8 +123,8 @@ namespace iKeeperMail.Tests
             Find<Button>(parent, name).PerformClick();
         }
 
-        // Starts the program's Tray and logs in on its lock screen
-        public static Tray LoginTray(String user, String password)
+        // Logs in on the next lock screen that shows
+        public static void Login(String user, String password)
         {
             When<FullScreen>(full =>
             {
@@ -132,6 +132,12 @@ namespace iKeeperMail.Tests
                 Type(full, "textBoxPassword", password);
                 Click(full, "loginButton");
             });
+        }
+
+        // Starts the program's Tray and logs in on its lock screen
+        public static Tray LoginTray(String user, String password)
+        {
+            Login(user, password);
             return new Tray();
         }
 

@@ -47,16 +47,18 @@ namespace iKeeperMail
             }
 
             String date = now.ToShortDateString();
+            int use_quota = 1;
             if (db.isQuota(userName, date))
             {
-                db.updateUseQuota(userName, date, now.ToShortTimeString(), db.selectUseQuota(userName, date) + 1);
+                use_quota = db.selectUseQuota(userName, date) + 1;
+                db.updateUseQuota(userName, date, now.ToShortTimeString(), use_quota);
             }
             else
             {
-                db.insertUseQuota(userName, date, now.ToShortTimeString(), 1);
+                db.insertUseQuota(userName, date, now.ToShortTimeString(), use_quota);
             }
 
-            logger.Debug("[dogsvc] [" + userName + "] use_quota=[" + db.selectUseQuota(userName, date) + "]");
+            logger.Debug("[dogsvc] [" + userName + "] use_quota=[" + use_quota + "]");
         }
     }
 }
