@@ -323,10 +323,11 @@ namespace iKeeperMail
                     {
                         StringBuilder lsQuery = new StringBuilder();
 
-                        lsQuery.Append("SELECT IFNULL(quota, 0) FROM ikp_rule WHERE id=@id");
+                        lsQuery.Append("SELECT IFNULL(quota, 0) FROM ikp_rule WHERE id=@id AND day=@day");
 
                         CMD.CommandText = lsQuery.ToString();
                         CMD.Parameters.Add(new SQLiteParameter("@id", id));
+                        CMD.Parameters.Add(new SQLiteParameter("@day", Convert.ToDateTime(date).DayOfWeek.ToString().Substring(0, 3).ToUpper()));
 
                         using (SQLiteDataReader iDR = CMD.ExecuteReader())
                         {

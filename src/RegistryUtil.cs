@@ -13,6 +13,7 @@ namespace iKeeperMail
             if (rk != null)
             {
                 ret = Convert.ToString(rk.GetValue(regKey));
+                rk.Close();
                 if (ret.Length > 0)
                 {
                     return true;
@@ -29,6 +30,7 @@ namespace iKeeperMail
             if (rk != null)
             {
                 ret = Convert.ToString(rk.GetValue(regKey));
+                rk.Close();
             }
             return ret;
         }
@@ -45,8 +47,14 @@ namespace iKeeperMail
                     rk = Registry.LocalMachine.CreateSubKey(regSubKey);
                 }
 
-                rk.SetValue(regKey, regVal, kind);
-                rk.Close();
+                try
+                {
+                    rk.SetValue(regKey, regVal, kind);
+                }
+                finally
+                {
+                    rk.Close();
+                }
             }
             catch (Exception e)
             {
@@ -69,7 +77,10 @@ namespace iKeeperMail
                     rk.DeleteValue(regKey);
                 }
 
-                rk.Close();
+                if (rk != null)
+                {
+                    rk.Close();
+                }
             }
             catch (Exception e)
             {

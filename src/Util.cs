@@ -31,12 +31,14 @@ namespace iKeeperMail
         {
             try
             {
-                TcpClient tcp = new TcpClient(server, port);
-                if (tcp.Connected)
+                using (TcpClient tcp = new TcpClient(server, port))
                 {
-                    StreamReader streamReader = new StreamReader(tcp.GetStream());
-                    String dataInput = streamReader.ReadToEnd().Trim();
-                    logger.Debug(dataInput);
+                    if (tcp.Connected)
+                    {
+                        StreamReader streamReader = new StreamReader(tcp.GetStream());
+                        String dataInput = streamReader.ReadToEnd().Trim();
+                        logger.Debug(dataInput);
+                    }
                 }
             }
             catch (Exception e)
@@ -99,6 +101,7 @@ namespace iKeeperMail
             Regkey = Microsoft.Win32.Registry.CurrentUser;
             Microsoft.Win32.RegistryKey User = Regkey.CreateSubKey(subKey);
             User.SetValue(keyValueInt, enable == true ? 0 : 1, Microsoft.Win32.RegistryValueKind.DWord);
+            User.Close();
         }
 
         // 관리자 비밀번호 확인용 메일주소 이메일포멧 체크
@@ -124,26 +127,30 @@ namespace iKeeperMail
         {
             try
             {
-                MailMessage msg = new MailMessage();
-                msg.From = new MailAddress("sender@naver.com", "아이키퍼", Encoding.UTF8);
-                Dictionary<string, string> userInfo = db.selectUserInfo("관리자");
-                msg.To.Add(userInfo["mail"]);
-                msg.Subject = "아이키퍼 비밀번호 확인메일";
-                StringBuilder sb = new StringBuilder();
-                sb.Append("패스워드는 프로그램 삭제 및 설정 변경시\n");
-                sb.Append("필요하오니 꼭 기억하시기 바랍니다.\n\n");
-                sb.Append("아이키퍼 비밀번호는 다음과 같습니다.\n");
-                sb.Append("- 비밀번호 : " + db.selectPassword("관리자") + "\n");
-                msg.Body = sb.ToString();
-                msg.BodyEncoding = Encoding.UTF8; //바디 인코딩                
-                msg.SubjectEncoding = Encoding.UTF8; //제목 인코딩
-                SmtpClient client = new SmtpClient(Config.getString("smtp_server")); //SMTP 서버명
-                client.Port = 587;
-                client.Credentials = new NetworkCredential("sender", "SMTP_PASSWORD_PLACEHOLDER");
-                client.EnableSsl = true;
-                client.Send(msg);
-                logger.Info("[" + userInfo["mail"] + "] Mail Send Complete...");
-                MessageBox.Show("메일주소 [" + userInfo["mail"] + "]로\n패스워드가 발송되었습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                using (MailMessage msg = new MailMessage())
+                {
+                    msg.From = new MailAddress("sender@naver.com", "아이키퍼", Encoding.UTF8);
+                    Dictionary<string, string> userInfo = db.selectUserInfo("관리자");
+                    msg.To.Add(userInfo["mail"]);
+                    msg.Subject = "아이키퍼 비밀번호 확인메일";
+                    StringBuilder sb = new StringBuilder();
+                    sb.Append("패스워드는 프로그램 삭제 및 설정 변경시\n");
+                    sb.Append("필요하오니 꼭 기억하시기 바랍니다.\n\n");
+                    sb.Append("아이키퍼 비밀번호는 다음과 같습니다.\n");
+                    sb.Append("- 비밀번호 : " + db.selectPassword("관리자") + "\n");
+                    msg.Body = sb.ToString();
+                    msg.BodyEncoding = Encoding.UTF8; //바디 인코딩                
+                    msg.SubjectEncoding = Encoding.UTF8; //제목 인코딩
+                    using (SmtpClient client = new SmtpClient(Config.getString("smtp_server"))) //SMTP 서버명
+                    {
+                        client.Port = 587;
+                        client.Credentials = new NetworkCredential(Config.getString("smtp_user"), Config.getString("smtp_password"));
+                        client.EnableSsl = true;
+                        client.Send(msg);
+                    }
+                    logger.Info("[" + userInfo["mail"] + "] Mail Send Complete...");
+                    MessageBox.Show("메일주소 [" + userInfo["mail"] + "]로\n패스워드가 발송되었습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
             catch (Exception e)
             {
@@ -233,7 +240,7 @@ namespace iKeeperMail
                         operatingSystem = "95";
                         break;
                     case 10:
-                        if (vs.Revision.ToString() == "2222A")
+                        if (vs.Build == 2222)
                             operatingSystem = "98SE";
                         else
                             operatingSystem = "98";
@@ -264,8 +271,12 @@ namespace iKeeperMail
                     case 6:
                         if (vs.Minor == 0)
                             operatingSystem = "Vista";
-                        else
+                        else if (vs.Minor == 1)
                             operatingSystem = "7";
+                        else if (vs.Minor == 2)
+                            operatingSystem = "8";
+                        else
+                            operatingSystem = "8.1";
                         break;
                     default:
                         break;
@@ -296,6 +307,7 @@ namespace iKeeperMail
         public static Object getOSArchitecture()
         {
             string pa =
+                System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432") ??
                 System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
             return ((String.IsNullOrEmpty(pa) || String.Compare(pa, 0, "x86", 0, 3, true) == 0) ? 32 : 64);
         }

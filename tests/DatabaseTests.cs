@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Xunit;
 
@@ -22,6 +23,8 @@ namespace iKeeperMail.Tests
             db.insertDayRule("kid", "MON", 0, 90);
             Assert.Equal(90, db.selectConfigInfo("kid", "MON").quota);
             Assert.Equal("MON", Assert.Single(db.selectRules("kid")).day);
+            db.insertDayRule("kid", "TUE", 0, 30);
+            Assert.Equal(90, db.selectQuotaRule("kid", new DateTime(2026, 12, 14).ToShortDateString()));
 
             db.insertUseQuota("kid", "2026-12-18", "10:00", 5);
             db.updateUseQuota("kid", "2026-12-18", "10:01", 6);
