@@ -3171,10 +3171,15 @@ namespace iKeeperMail
 
 		private void saveButton_Click(object sender, EventArgs e)
 		{
+			if (this.usrCombo.SelectedIndex == 0)
+			{
+				MessageBox.Show("사용자를 선택하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
 			Regex regex = new Regex("[\\D]");
 			if (this.radioButton1.Checked)
 			{
-				this.db.initDayRule(this.usrCombo.Text);
+				Dictionary<string, int> rules = new Dictionary<string, int>();
 				for (int i = 1; i <= 7; i++)
 				{
 					TextBox textBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + i];
@@ -3184,7 +3189,7 @@ namespace iKeeperMail
 						textBox.Focus();
 						return;
 					}
-					if (Convert.ToInt32(textBox.Text) > 24)
+					if (!int.TryParse(textBox.Text, out int hour) || hour > 24)
 					{
 						MessageBox.Show("24시간 이상은 설정할수 없습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						textBox.Focus();
@@ -3203,7 +3208,7 @@ namespace iKeeperMail
 						textBox2.Focus();
 						return;
 					}
-					if (Convert.ToInt32(textBox2.Text) > 60)
+					if (!int.TryParse(textBox2.Text, out int min) || min > 60)
 					{
 						MessageBox.Show("60분 이상은 설정할수 없습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						textBox2.Focus();
@@ -3241,7 +3246,12 @@ namespace iKeeperMail
 						text = "SUN";
 						break;
 					}
-					this.db.insertDayRule(this.usrCombo.Text, text, 0, quota);
+					rules.Add(text, quota);
+				}
+				this.db.initDayRule(this.usrCombo.Text);
+				foreach (KeyValuePair<string, int> rule in rules)
+				{
+					this.db.insertDayRule(this.usrCombo.Text, rule.Key, 0, rule.Value);
 				}
 			}
 			else
@@ -3339,6 +3349,7 @@ namespace iKeeperMail
 			finally
 			{
 				userAdd.Close();
+				userAdd.Dispose();
 			}
 		}
 
@@ -3357,7 +3368,17 @@ namespace iKeeperMail
 			{
 				return;
 			}
-			this.changeEnable(Convert.ToInt32(dictionary["limit_type"]));
+			this.init(Convert.ToInt32(dictionary["limit_type"]), "0");
+			foreach (Control control in this.groupBox1.Controls)
+			{
+				foreach (Control control2 in control.Controls)
+				{
+					if (control2 is CheckBox)
+					{
+						((CheckBox)control2).Checked = false;
+					}
+				}
+			}
 			if (Convert.ToInt32(dictionary["limit_type"]) == 1)
 			{
 				this.radioButton1.Checked = true;

@@ -358,28 +358,28 @@ namespace iKeeperMail
             // 숫자체크 정규식
             Regex re = new Regex(@"[\D]");
 
-            if (re.IsMatch(textBoxShutDelay.Text))
+            if (textBoxShutDelay.Text.Length == 0 || re.IsMatch(textBoxShutDelay.Text))
             {
                 MessageBox.Show("숫자만 입력하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBoxShutDelay.Focus();
                 return;
             }
 
-            if (re.IsMatch(textBoxLogin.Text))
+            if (textBoxLogin.Text.Length == 0 || re.IsMatch(textBoxLogin.Text))
             {
                 MessageBox.Show("숫자만 입력하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBoxLogin.Focus();
                 return;
             }
 
-            if (Convert.ToInt32(textBoxShutDelay.Text) > 10)
+            if (!int.TryParse(textBoxShutDelay.Text, out int shutDelay) || shutDelay > 10)
             {
                 MessageBox.Show("시스템종료 대기시간은 10분 이상 설정할수 없습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBoxShutDelay.Focus();
                 return;
             }
 
-            if (Convert.ToInt32(textBoxLogin.Text) > 10)
+            if (!int.TryParse(textBoxLogin.Text, out int loginDelay) || loginDelay > 10)
             {
                 MessageBox.Show("Log-in 대기시간은 10분 이상 설정할수 없습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBoxLogin.Focus();

@@ -56,6 +56,7 @@ namespace iKeeperMail
 
                 //UI Thread 실행
                 thread = new Thread(UIMonitor);
+                thread.IsBackground = true;
                 thread.Start();
                 logger.Debug("[tray] UIMonitor Start! Limit Type=[" + limit_type + "]");
 
@@ -71,7 +72,10 @@ namespace iKeeperMail
                     System.Diagnostics.Process.Start(Constant.APP_STARTUP_PATH + @"\dogsvc.exe");
                     db.updateFlag(0);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    logger.Error("[tray] dogsvc.exe Start Error!, Msg=[" + ex.Message + "]");
+                }
             }
             catch (Exception e)
             {
@@ -516,6 +520,8 @@ namespace iKeeperMail
                     autoMsgBox = new AutoCloseMessageBox(config.shutdown_delay);
                     autoMsgBox.Show();
 
+                    if (autoCloseTimer != null)
+                        autoCloseTimer.Dispose();
                     autoCloseTimer = new System.Windows.Forms.Timer();
                     autoCloseTimer.Interval = 20000;
                     autoCloseTimer.Enabled = true;
@@ -645,7 +651,7 @@ namespace iKeeperMail
             ManagementBaseObject mbo = (ManagementBaseObject)e.NewEvent["TargetInstance"];
 
             string name = mbo["Name"].ToString();
-            string epath = mbo["ExecutablePath"].ToString();
+            string epath = Convert.ToString(mbo["ExecutablePath"]);
             DBManager db = new DBManager();
             if (name.Equals("dogsvc.exe") && db.selectFlag() == 0)
             {

@@ -75,5 +75,51 @@ namespace iKeeperMail.Tests
             Assert.Equal(new[] { "새 비밀번호를 입력하세요!", "비밀번호가 일치하지 않습니다!", "비밀번호가 변경되었습니다!" }, Ui.Messages);
             Assert.Equal("5678", db.selectPassword("관리자"));
         }
+
+        [Fact]
+        public void QuotaSaveStoresEachDayAndABadValueKeepsTheStoredRules()
+        {
+            DBManager db = Ui.FreshDb();
+            db.insertUserInfo("kid", "1111");
+            Ui.Run(() =>
+            {
+                EtcSetting etc = new EtcSetting(db.selectUserInfo("관리자"));
+                etc.Show();
+                Ui.Find<ComboBox>(etc, "usrCombo").SelectedItem = "kid";
+                for (int i = 1; i <= 7; i++)
+                {
+                    Ui.Type(etc, "hourTextBox_" + i, "1");
+                    Ui.Type(etc, "minTextBox_" + i, "30");
+                }
+                Ui.Click(etc, "saveButton");
+                Ui.Type(etc, "minTextBox_3", "x");
+                Ui.Click(etc, "saveButton");
+                etc.Dispose();
+            });
+
+            Assert.Equal(new[] { "저장완료!", "숫자만 입력하세요!" }, Ui.Messages);
+            Assert.Equal(7, db.selectRules("kid").Count(r => r.quota == 90));
+        }
+
+        [Fact]
+        public void SettingSaveAsksForNumbersAndStoresTheOptions()
+        {
+            DBManager db = Ui.FreshDb();
+            Ui.Run(() =>
+            {
+                Setting setting = new Setting(db.selectUserInfo("관리자"));
+                setting.Show();
+                Ui.Type(setting, "textBox3", "parent@example.com");
+                Ui.Type(setting, "textBoxShutDelay", "");
+                Ui.Click(setting, "saveButton");
+                Ui.Type(setting, "textBoxShutDelay", "5");
+                Ui.Click(setting, "saveButton");
+                setting.Dispose();
+            });
+
+            Assert.Equal(new[] { "숫자만 입력하세요!", "저장완료!" }, Ui.Messages);
+            Assert.Equal(5, db.selectConfigInfo("관리자", Ui.Today).shutdown_delay);
+            Assert.Equal("parent@example.com", db.selectUserInfo("관리자")["mail"]);
+        }
     }
 }
