@@ -3220,7 +3220,7 @@ namespace iKeeperMail
 						textBox2.Focus();
 						return;
 					}
-					int quota = Convert.ToInt32(textBox.Text) * 60 + Convert.ToInt32(textBox2.Text);
+					int quota = hour * 60 + min;
 					string text = "";
 					switch (i)
 					{

@@ -400,8 +400,8 @@ namespace iKeeperMail
                 conf.shutdown_mode = 2;
             }
 
-            conf.shutdown_delay = Convert.ToInt32(textBoxShutDelay.Text);
-            conf.login_delay = Convert.ToInt32(textBoxLogin.Text);
+            conf.shutdown_delay = shutDelay;
+            conf.login_delay = loginDelay;
             conf.top_most = (checkBox1.Checked == true) ? 1 : 0;
             db.updateEmail(userInfo["id"], textBox3.Text);
             db.updateConfig(conf);
