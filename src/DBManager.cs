@@ -241,7 +241,7 @@ namespace iKeeperMail
             return password;
         }
 
-        public void updateLimitTYpe(String id, int limit_type)
+        public void updateLimitType(String id, int limit_type)
         {
             using (SQLiteConnection CONN = this.getConnection())
             {
@@ -266,7 +266,7 @@ namespace iKeeperMail
                 }
                 catch (Exception e)
                 {
-                    logger.Error("[updateLimitTYpe]Error! msg=[" + e.Message + "]");
+                    logger.Error("[updateLimitType]Error! msg=[" + e.Message + "]");
                 }
                 finally
                 {

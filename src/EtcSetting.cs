@@ -2808,9 +2808,9 @@ namespace iKeeperMail
 		public void getUserList()
 		{
 			this.usrCombo.Items.Clear();
-			ArrayList arrayList = this.db.selectUserList();
+			ArrayList userList = this.db.selectUserList();
 			this.usrCombo.Items.Add("선택하세요");
-			foreach (object obj in arrayList)
+			foreach (object obj in userList)
 			{
 				if (!obj.Equals("관리자"))
 				{
@@ -2833,10 +2833,10 @@ namespace iKeeperMail
 			}
 			for (int j = 1; j <= 7; j++)
 			{
-				TextBox textBox2 = (TextBox)this.groupBox1.Controls["minTextBox_" + j];
-				if (textBox2 != null)
+				TextBox textBox = (TextBox)this.groupBox1.Controls["minTextBox_" + j];
+				if (textBox != null)
 				{
-					textBox2.Text = "0";
+					textBox.Text = "0";
 				}
 			}
 		}
@@ -2856,95 +2856,95 @@ namespace iKeeperMail
 							label.Enabled = true;
 						}
 					}
-					for (int j = 1; j <= 7; j++)
+					for (int i = 1; i <= 7; i++)
 					{
-						TextBox textBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + j];
+						TextBox textBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + i];
 						if (textBox != null)
 						{
 							textBox.Enabled = true;
 						}
 					}
-					for (int k = 1; k <= 7; k++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label2 = (Label)this.groupBox1.Controls["hourLabel_" + k];
-						if (label2 != null)
+						Label label = (Label)this.groupBox1.Controls["hourLabel_" + i];
+						if (label != null)
 						{
-							label2.Enabled = true;
+							label.Enabled = true;
 						}
 					}
-					for (int l = 1; l <= 7; l++)
+					for (int i = 1; i <= 7; i++)
 					{
-						TextBox textBox2 = (TextBox)this.groupBox1.Controls["minTextBox_" + l];
-						if (textBox2 != null)
+						TextBox textBox = (TextBox)this.groupBox1.Controls["minTextBox_" + i];
+						if (textBox != null)
 						{
-							textBox2.Enabled = true;
+							textBox.Enabled = true;
 						}
 					}
-					for (int m = 1; m <= 7; m++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label3 = (Label)this.groupBox1.Controls["minLabel_" + m];
-						if (label3 != null)
+						Label label = (Label)this.groupBox1.Controls["minLabel_" + i];
+						if (label != null)
 						{
-							label3.Enabled = true;
+							label.Enabled = true;
 						}
 					}
-					for (int n = 1; n <= 7; n++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label4 = (Label)this.groupBox1.Controls["labelDay_" + n];
-						if (label4 != null)
+						Label label = (Label)this.groupBox1.Controls["labelDay_" + i];
+						if (label != null)
 						{
-							label4.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num = 0; num <= 23; num++)
+					for (int hour = 0; hour <= 23; hour++)
 					{
-						Label label5 = (Label)this.groupBox1.Controls["labelTime_" + num];
-						if (label5 != null)
+						Label label = (Label)this.groupBox1.Controls["labelTime_" + hour];
+						if (label != null)
 						{
-							label5.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num2 = 1; num2 <= 7; num2++)
+					for (int i = 1; i <= 7; i++)
 					{
-						FlowLayoutPanel flowLayoutPanel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + num2];
-						if (flowLayoutPanel != null)
+						FlowLayoutPanel panel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + i];
+						if (panel != null)
 						{
-							for (int num3 = 0; num3 < 24; num3++)
+							for (int hour = 0; hour < 24; hour++)
 							{
-								CheckBox checkBox = (CheckBox)flowLayoutPanel.Controls["checkBoxSun_" + num3];
-								if (checkBox != null)
+								CheckBox sun = (CheckBox)panel.Controls["checkBoxSun_" + hour];
+								if (sun != null)
 								{
-									checkBox.Enabled = false;
+									sun.Enabled = false;
 								}
-								CheckBox checkBox2 = (CheckBox)flowLayoutPanel.Controls["checkBoxMon_" + num3];
-								if (checkBox2 != null)
+								CheckBox mon = (CheckBox)panel.Controls["checkBoxMon_" + hour];
+								if (mon != null)
 								{
-									checkBox2.Enabled = false;
+									mon.Enabled = false;
 								}
-								CheckBox checkBox3 = (CheckBox)flowLayoutPanel.Controls["checkBoxTue_" + num3];
-								if (checkBox3 != null)
+								CheckBox tue = (CheckBox)panel.Controls["checkBoxTue_" + hour];
+								if (tue != null)
 								{
-									checkBox3.Enabled = false;
+									tue.Enabled = false;
 								}
-								CheckBox checkBox4 = (CheckBox)flowLayoutPanel.Controls["checkBoxWed_" + num3];
-								if (checkBox4 != null)
+								CheckBox wed = (CheckBox)panel.Controls["checkBoxWed_" + hour];
+								if (wed != null)
 								{
-									checkBox4.Enabled = false;
+									wed.Enabled = false;
 								}
-								CheckBox checkBox5 = (CheckBox)flowLayoutPanel.Controls["checkBoxThr_" + num3];
-								if (checkBox5 != null)
+								CheckBox thu = (CheckBox)panel.Controls["checkBoxThr_" + hour];
+								if (thu != null)
 								{
-									checkBox5.Enabled = false;
+									thu.Enabled = false;
 								}
-								CheckBox checkBox6 = (CheckBox)flowLayoutPanel.Controls["checkBoxFri_" + num3];
-								if (checkBox6 != null)
+								CheckBox fri = (CheckBox)panel.Controls["checkBoxFri_" + hour];
+								if (fri != null)
 								{
-									checkBox6.Enabled = false;
+									fri.Enabled = false;
 								}
-								CheckBox checkBox7 = (CheckBox)flowLayoutPanel.Controls["checkBoxSat_" + num3];
-								if (checkBox7 != null)
+								CheckBox sat = (CheckBox)panel.Controls["checkBoxSat_" + hour];
+								if (sat != null)
 								{
-									checkBox7.Enabled = false;
+									sat.Enabled = false;
 								}
 							}
 						}
@@ -2953,103 +2953,103 @@ namespace iKeeperMail
 				else if (limit_type == 2)
 				{
 					this.radioButton2.Checked = true;
-					for (int num4 = 1; num4 <= 7; num4++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label6 = (Label)this.groupBox1.Controls["dayLabel_" + num4];
-						if (label6 != null)
+						Label label = (Label)this.groupBox1.Controls["dayLabel_" + i];
+						if (label != null)
 						{
-							label6.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num5 = 1; num5 <= 7; num5++)
+					for (int i = 1; i <= 7; i++)
 					{
-						TextBox textBox3 = (TextBox)this.groupBox1.Controls["hourTextBox_" + num5];
-						if (textBox3 != null)
+						TextBox textBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + i];
+						if (textBox != null)
 						{
-							textBox3.Enabled = false;
+							textBox.Enabled = false;
 						}
 					}
-					for (int num6 = 1; num6 <= 7; num6++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label7 = (Label)this.groupBox1.Controls["hourLabel_" + num6];
-						if (label7 != null)
+						Label label = (Label)this.groupBox1.Controls["hourLabel_" + i];
+						if (label != null)
 						{
-							label7.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num7 = 1; num7 <= 7; num7++)
+					for (int i = 1; i <= 7; i++)
 					{
-						TextBox textBox4 = (TextBox)this.groupBox1.Controls["minTextBox_" + num7];
-						if (textBox4 != null)
+						TextBox textBox = (TextBox)this.groupBox1.Controls["minTextBox_" + i];
+						if (textBox != null)
 						{
-							textBox4.Enabled = false;
+							textBox.Enabled = false;
 						}
 					}
-					for (int num8 = 1; num8 <= 7; num8++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label8 = (Label)this.groupBox1.Controls["minLabel_" + num8];
-						if (label8 != null)
+						Label label = (Label)this.groupBox1.Controls["minLabel_" + i];
+						if (label != null)
 						{
-							label8.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num9 = 1; num9 <= 7; num9++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label9 = (Label)this.groupBox1.Controls["labelDay_" + num9];
-						if (label9 != null)
+						Label label = (Label)this.groupBox1.Controls["labelDay_" + i];
+						if (label != null)
 						{
-							label9.Enabled = true;
+							label.Enabled = true;
 						}
 					}
-					for (int num10 = 0; num10 <= 23; num10++)
+					for (int hour = 0; hour <= 23; hour++)
 					{
-						Label label10 = (Label)this.groupBox1.Controls["labelTime_" + num10];
-						if (label10 != null)
+						Label label = (Label)this.groupBox1.Controls["labelTime_" + hour];
+						if (label != null)
 						{
-							label10.Enabled = true;
+							label.Enabled = true;
 						}
 					}
-					for (int num11 = 1; num11 <= 7; num11++)
+					for (int i = 1; i <= 7; i++)
 					{
-						FlowLayoutPanel flowLayoutPanel2 = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + num11];
-						if (flowLayoutPanel2 != null)
+						FlowLayoutPanel panel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + i];
+						if (panel != null)
 						{
-							for (int num12 = 0; num12 < 24; num12++)
+							for (int hour = 0; hour < 24; hour++)
 							{
-								CheckBox checkBox8 = (CheckBox)flowLayoutPanel2.Controls["checkBoxSun_" + num12];
-								if (checkBox8 != null)
+								CheckBox sun = (CheckBox)panel.Controls["checkBoxSun_" + hour];
+								if (sun != null)
 								{
-									checkBox8.Enabled = true;
+									sun.Enabled = true;
 								}
-								CheckBox checkBox9 = (CheckBox)flowLayoutPanel2.Controls["checkBoxMon_" + num12];
-								if (checkBox9 != null)
+								CheckBox mon = (CheckBox)panel.Controls["checkBoxMon_" + hour];
+								if (mon != null)
 								{
-									checkBox9.Enabled = true;
+									mon.Enabled = true;
 								}
-								CheckBox checkBox10 = (CheckBox)flowLayoutPanel2.Controls["checkBoxTue_" + num12];
-								if (checkBox10 != null)
+								CheckBox tue = (CheckBox)panel.Controls["checkBoxTue_" + hour];
+								if (tue != null)
 								{
-									checkBox10.Enabled = true;
+									tue.Enabled = true;
 								}
-								CheckBox checkBox11 = (CheckBox)flowLayoutPanel2.Controls["checkBoxWed_" + num12];
-								if (checkBox11 != null)
+								CheckBox wed = (CheckBox)panel.Controls["checkBoxWed_" + hour];
+								if (wed != null)
 								{
-									checkBox11.Enabled = true;
+									wed.Enabled = true;
 								}
-								CheckBox checkBox12 = (CheckBox)flowLayoutPanel2.Controls["checkBoxThr_" + num12];
-								if (checkBox12 != null)
+								CheckBox thu = (CheckBox)panel.Controls["checkBoxThr_" + hour];
+								if (thu != null)
 								{
-									checkBox12.Enabled = true;
+									thu.Enabled = true;
 								}
-								CheckBox checkBox13 = (CheckBox)flowLayoutPanel2.Controls["checkBoxFri_" + num12];
-								if (checkBox13 != null)
+								CheckBox fri = (CheckBox)panel.Controls["checkBoxFri_" + hour];
+								if (fri != null)
 								{
-									checkBox13.Enabled = true;
+									fri.Enabled = true;
 								}
-								CheckBox checkBox14 = (CheckBox)flowLayoutPanel2.Controls["checkBoxSat_" + num12];
-								if (checkBox14 != null)
+								CheckBox sat = (CheckBox)panel.Controls["checkBoxSat_" + hour];
+								if (sat != null)
 								{
-									checkBox14.Enabled = true;
+									sat.Enabled = true;
 								}
 							}
 						}
@@ -3060,103 +3060,103 @@ namespace iKeeperMail
 					this.radioButton1.Checked = true;
 					this.radioButton1.Enabled = false;
 					this.radioButton2.Enabled = false;
-					for (int num13 = 1; num13 <= 7; num13++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label11 = (Label)this.groupBox1.Controls["dayLabel_" + num13];
-						if (label11 != null)
+						Label label = (Label)this.groupBox1.Controls["dayLabel_" + i];
+						if (label != null)
 						{
-							label11.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num14 = 1; num14 <= 7; num14++)
+					for (int i = 1; i <= 7; i++)
 					{
-						TextBox textBox5 = (TextBox)this.groupBox1.Controls["hourTextBox_" + num14];
-						if (textBox5 != null)
+						TextBox textBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + i];
+						if (textBox != null)
 						{
-							textBox5.Enabled = false;
+							textBox.Enabled = false;
 						}
 					}
-					for (int num15 = 1; num15 <= 7; num15++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label12 = (Label)this.groupBox1.Controls["hourLabel_" + num15];
-						if (label12 != null)
+						Label label = (Label)this.groupBox1.Controls["hourLabel_" + i];
+						if (label != null)
 						{
-							label12.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num16 = 1; num16 <= 7; num16++)
+					for (int i = 1; i <= 7; i++)
 					{
-						TextBox textBox6 = (TextBox)this.groupBox1.Controls["minTextBox_" + num16];
-						if (textBox6 != null)
+						TextBox textBox = (TextBox)this.groupBox1.Controls["minTextBox_" + i];
+						if (textBox != null)
 						{
-							textBox6.Enabled = false;
+							textBox.Enabled = false;
 						}
 					}
-					for (int num17 = 1; num17 <= 7; num17++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label13 = (Label)this.groupBox1.Controls["minLabel_" + num17];
-						if (label13 != null)
+						Label label = (Label)this.groupBox1.Controls["minLabel_" + i];
+						if (label != null)
 						{
-							label13.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num18 = 1; num18 <= 7; num18++)
+					for (int i = 1; i <= 7; i++)
 					{
-						Label label14 = (Label)this.groupBox1.Controls["labelDay_" + num18];
-						if (label14 != null)
+						Label label = (Label)this.groupBox1.Controls["labelDay_" + i];
+						if (label != null)
 						{
-							label14.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num19 = 0; num19 <= 23; num19++)
+					for (int hour = 0; hour <= 23; hour++)
 					{
-						Label label15 = (Label)this.groupBox1.Controls["labelTime_" + num19];
-						if (label15 != null)
+						Label label = (Label)this.groupBox1.Controls["labelTime_" + hour];
+						if (label != null)
 						{
-							label15.Enabled = false;
+							label.Enabled = false;
 						}
 					}
-					for (int num20 = 1; num20 <= 7; num20++)
+					for (int i = 1; i <= 7; i++)
 					{
-						FlowLayoutPanel flowLayoutPanel3 = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + num20];
-						if (flowLayoutPanel3 != null)
+						FlowLayoutPanel panel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + i];
+						if (panel != null)
 						{
-							for (int num21 = 0; num21 < 24; num21++)
+							for (int hour = 0; hour < 24; hour++)
 							{
-								CheckBox checkBox15 = (CheckBox)flowLayoutPanel3.Controls["checkBoxSun_" + num21];
-								if (checkBox15 != null)
+								CheckBox sun = (CheckBox)panel.Controls["checkBoxSun_" + hour];
+								if (sun != null)
 								{
-									checkBox15.Enabled = false;
+									sun.Enabled = false;
 								}
-								CheckBox checkBox16 = (CheckBox)flowLayoutPanel3.Controls["checkBoxMon_" + num21];
-								if (checkBox16 != null)
+								CheckBox mon = (CheckBox)panel.Controls["checkBoxMon_" + hour];
+								if (mon != null)
 								{
-									checkBox16.Enabled = false;
+									mon.Enabled = false;
 								}
-								CheckBox checkBox17 = (CheckBox)flowLayoutPanel3.Controls["checkBoxTue_" + num21];
-								if (checkBox17 != null)
+								CheckBox tue = (CheckBox)panel.Controls["checkBoxTue_" + hour];
+								if (tue != null)
 								{
-									checkBox17.Enabled = false;
+									tue.Enabled = false;
 								}
-								CheckBox checkBox18 = (CheckBox)flowLayoutPanel3.Controls["checkBoxWed_" + num21];
-								if (checkBox18 != null)
+								CheckBox wed = (CheckBox)panel.Controls["checkBoxWed_" + hour];
+								if (wed != null)
 								{
-									checkBox18.Enabled = false;
+									wed.Enabled = false;
 								}
-								CheckBox checkBox19 = (CheckBox)flowLayoutPanel3.Controls["checkBoxThr_" + num21];
-								if (checkBox19 != null)
+								CheckBox thu = (CheckBox)panel.Controls["checkBoxThr_" + hour];
+								if (thu != null)
 								{
-									checkBox19.Enabled = false;
+									thu.Enabled = false;
 								}
-								CheckBox checkBox20 = (CheckBox)flowLayoutPanel3.Controls["checkBoxFri_" + num21];
-								if (checkBox20 != null)
+								CheckBox fri = (CheckBox)panel.Controls["checkBoxFri_" + hour];
+								if (fri != null)
 								{
-									checkBox20.Enabled = false;
+									fri.Enabled = false;
 								}
-								CheckBox checkBox21 = (CheckBox)flowLayoutPanel3.Controls["checkBoxSat_" + num21];
-								if (checkBox21 != null)
+								CheckBox sat = (CheckBox)panel.Controls["checkBoxSat_" + hour];
+								if (sat != null)
 								{
-									checkBox21.Enabled = false;
+									sat.Enabled = false;
 								}
 							}
 						}
@@ -3182,71 +3182,71 @@ namespace iKeeperMail
 				Dictionary<string, int> rules = new Dictionary<string, int>();
 				for (int i = 1; i <= 7; i++)
 				{
-					TextBox textBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + i];
-					if (textBox.Text.Length == 0 || regex.IsMatch(textBox.Text))
+					TextBox hourTextBox = (TextBox)this.groupBox1.Controls["hourTextBox_" + i];
+					if (hourTextBox.Text.Length == 0 || regex.IsMatch(hourTextBox.Text))
 					{
 						MessageBox.Show("숫자만 입력하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						textBox.Focus();
+						hourTextBox.Focus();
 						return;
 					}
-					if (!int.TryParse(textBox.Text, out int hour) || hour > 24)
+					if (!int.TryParse(hourTextBox.Text, out int hour) || hour > 24)
 					{
 						MessageBox.Show("24시간 이상은 설정할수 없습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						textBox.Focus();
+						hourTextBox.Focus();
 						return;
 					}
-					if (regex.IsMatch(textBox.Text))
+					if (regex.IsMatch(hourTextBox.Text))
 					{
 						MessageBox.Show("숫자만 입력하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						textBox.Focus();
+						hourTextBox.Focus();
 						return;
 					}
-					TextBox textBox2 = (TextBox)this.groupBox1.Controls["minTextBox_" + i];
-					if (textBox2.Text.Length == 0 || regex.IsMatch(textBox2.Text))
+					TextBox minTextBox = (TextBox)this.groupBox1.Controls["minTextBox_" + i];
+					if (minTextBox.Text.Length == 0 || regex.IsMatch(minTextBox.Text))
 					{
 						MessageBox.Show("숫자만 입력하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						textBox2.Focus();
+						minTextBox.Focus();
 						return;
 					}
-					if (!int.TryParse(textBox2.Text, out int min) || min > 60)
+					if (!int.TryParse(minTextBox.Text, out int min) || min > 60)
 					{
 						MessageBox.Show("60분 이상은 설정할수 없습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						textBox2.Focus();
+						minTextBox.Focus();
 						return;
 					}
-					if (regex.IsMatch(textBox2.Text))
+					if (regex.IsMatch(minTextBox.Text))
 					{
 						MessageBox.Show("숫자만 입력하세요!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						textBox2.Focus();
+						minTextBox.Focus();
 						return;
 					}
 					int quota = hour * 60 + min;
-					string text = "";
+					string day = "";
 					switch (i)
 					{
 					case 1:
-						text = "MON";
+						day = "MON";
 						break;
 					case 2:
-						text = "TUE";
+						day = "TUE";
 						break;
 					case 3:
-						text = "WED";
+						day = "WED";
 						break;
 					case 4:
-						text = "THU";
+						day = "THU";
 						break;
 					case 5:
-						text = "FRI";
+						day = "FRI";
 						break;
 					case 6:
-						text = "SAT";
+						day = "SAT";
 						break;
 					case 7:
-						text = "SUN";
+						day = "SUN";
 						break;
 					}
-					rules.Add(text, quota);
+					rules.Add(day, quota);
 				}
 				this.db.initDayRule(this.usrCombo.Text);
 				foreach (KeyValuePair<string, int> rule in rules)
@@ -3259,60 +3259,53 @@ namespace iKeeperMail
 				this.db.initDayRule(this.usrCombo.Text);
 				for (int j = 1; j <= 7; j++)
 				{
-					FlowLayoutPanel flowLayoutPanel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + j];
-					if (flowLayoutPanel != null)
+					FlowLayoutPanel panel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + j];
+					if (panel != null)
 					{
-						for (int num = 0; num < 24; num++)
+						for (int hour = 0; hour < 24; hour++)
 						{
-							CheckBox checkBox = (CheckBox)flowLayoutPanel.Controls["checkBoxSun_" + num];
-							if (checkBox != null && checkBox.Checked)
+							CheckBox sun = (CheckBox)panel.Controls["checkBoxSun_" + hour];
+							if (sun != null && sun.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "SUN", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "SUN", hour, 0);
 							}
-							CheckBox checkBox2 = (CheckBox)flowLayoutPanel.Controls["checkBoxMon_" + num];
-							if (checkBox2 != null && checkBox2.Checked)
+							CheckBox mon = (CheckBox)panel.Controls["checkBoxMon_" + hour];
+							if (mon != null && mon.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "MON", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "MON", hour, 0);
 							}
-							CheckBox checkBox3 = (CheckBox)flowLayoutPanel.Controls["checkBoxTue_" + num];
-							if (checkBox3 != null && checkBox3.Checked)
+							CheckBox tue = (CheckBox)panel.Controls["checkBoxTue_" + hour];
+							if (tue != null && tue.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "TUE", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "TUE", hour, 0);
 							}
-							CheckBox checkBox4 = (CheckBox)flowLayoutPanel.Controls["checkBoxWed_" + num];
-							if (checkBox4 != null && checkBox4.Checked)
+							CheckBox wed = (CheckBox)panel.Controls["checkBoxWed_" + hour];
+							if (wed != null && wed.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "WED", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "WED", hour, 0);
 							}
-							CheckBox checkBox5 = (CheckBox)flowLayoutPanel.Controls["checkBoxThr_" + num];
-							if (checkBox5 != null && checkBox5.Checked)
+							CheckBox thu = (CheckBox)panel.Controls["checkBoxThr_" + hour];
+							if (thu != null && thu.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "THU", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "THU", hour, 0);
 							}
-							CheckBox checkBox6 = (CheckBox)flowLayoutPanel.Controls["checkBoxFri_" + num];
-							if (checkBox6 != null && checkBox6.Checked)
+							CheckBox fri = (CheckBox)panel.Controls["checkBoxFri_" + hour];
+							if (fri != null && fri.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "FRI", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "FRI", hour, 0);
 							}
-							CheckBox checkBox7 = (CheckBox)flowLayoutPanel.Controls["checkBoxSat_" + num];
-							if (checkBox7 != null && checkBox7.Checked)
+							CheckBox sat = (CheckBox)panel.Controls["checkBoxSat_" + hour];
+							if (sat != null && sat.Checked)
 							{
-								this.db.insertDayRule(this.usrCombo.Text, "SAT", num, 0);
+								this.db.insertDayRule(this.usrCombo.Text, "SAT", hour, 0);
 							}
 						}
 					}
 				}
 			}
-			int num2 = this.radioButton1.Checked ? 1 : 2;
-			this.db.updateLimitTYpe(this.usrCombo.Text, num2);
-			NLog.Logger logger = EtcSetting.logger;
-			string[] array = new string[5];
-			array[0] = "변경완료! 시간제한 방식=[";
-			int num3 = 1;
-			array[num3] = num2.ToString();
-			num3 = 2;
-			array[num3] = "]";
-			logger.Info(string.Concat(array));
+			int limitType = this.radioButton1.Checked ? 1 : 2;
+			this.db.updateLimitType(this.usrCombo.Text, limitType);
+			EtcSetting.logger.Info("변경완료! 시간제한 방식=[" + limitType + "]");
 			MessageBox.Show("저장완료!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
@@ -3362,121 +3355,121 @@ namespace iKeeperMail
 			}
 			this.radioButton1.Enabled = true;
 			this.radioButton2.Enabled = true;
-			string text = this.usrCombo.Text;
-			Dictionary<string, string> dictionary = this.db.selectUserInfo(text);
-			if (dictionary.Count == 0)
+			string id = this.usrCombo.Text;
+			Dictionary<string, string> info = this.db.selectUserInfo(id);
+			if (info.Count == 0)
 			{
 				return;
 			}
-			this.init(Convert.ToInt32(dictionary["limit_type"]), "0");
+			this.init(Convert.ToInt32(info["limit_type"]), "0");
 			foreach (Control control in this.groupBox1.Controls)
 			{
-				foreach (Control control2 in control.Controls)
+				foreach (Control child in control.Controls)
 				{
-					if (control2 is CheckBox)
+					if (child is CheckBox)
 					{
-						((CheckBox)control2).Checked = false;
+						((CheckBox)child).Checked = false;
 					}
 				}
 			}
-			if (Convert.ToInt32(dictionary["limit_type"]) == 1)
+			if (Convert.ToInt32(info["limit_type"]) == 1)
 			{
 				this.radioButton1.Checked = true;
-				List<LimitInfo> list = this.db.selectRules(text);
-				if (list.Count == 0)
+				List<LimitInfo> rules = this.db.selectRules(id);
+				if (rules.Count == 0)
 				{
 					this.init(1, "0");
 					return;
 				}
-				for (int i = 0; i < list.Count; i++)
+				for (int i = 0; i < rules.Count; i++)
 				{
-					LimitInfo limitInfo = list[i];
-					int num = limitInfo.quota / 60;
-					int num2 = limitInfo.quota % 60;
-					string text2;
-					string text3;
+					LimitInfo limitInfo = rules[i];
+					int hour = limitInfo.quota / 60;
+					int min = limitInfo.quota % 60;
+					string hourTextBoxName;
+					string minTextBoxName;
 					switch (limitInfo.day)
 					{
 					case "MON":
-						text2 = "hourTextBox_1";
-						text3 = "minTextBox_1";
+						hourTextBoxName = "hourTextBox_1";
+						minTextBoxName = "minTextBox_1";
 						break;
 					case "TUE":
-						text2 = "hourTextBox_2";
-						text3 = "minTextBox_2";
+						hourTextBoxName = "hourTextBox_2";
+						minTextBoxName = "minTextBox_2";
 						break;
 					case "WED":
-						text2 = "hourTextBox_3";
-						text3 = "minTextBox_3";
+						hourTextBoxName = "hourTextBox_3";
+						minTextBoxName = "minTextBox_3";
 						break;
 					case "THU":
-						text2 = "hourTextBox_4";
-						text3 = "minTextBox_4";
+						hourTextBoxName = "hourTextBox_4";
+						minTextBoxName = "minTextBox_4";
 						break;
 					case "FRI":
-						text2 = "hourTextBox_5";
-						text3 = "minTextBox_5";
+						hourTextBoxName = "hourTextBox_5";
+						minTextBoxName = "minTextBox_5";
 						break;
 					case "SAT":
-						text2 = "hourTextBox_6";
-						text3 = "minTextBox_6";
+						hourTextBoxName = "hourTextBox_6";
+						minTextBoxName = "minTextBox_6";
 						break;
 					case "SUN":
-						text2 = "hourTextBox_7";
-						text3 = "minTextBox_7";
+						hourTextBoxName = "hourTextBox_7";
+						minTextBoxName = "minTextBox_7";
 						break;
 					default:
 						continue;
 					}
-					TextBox textBox = (TextBox)this.groupBox1.Controls[text2];
-					TextBox textBox2 = (TextBox)this.groupBox1.Controls[text3];
-					textBox.Text = Convert.ToString(num);
-					textBox2.Text = Convert.ToString(num2);
+					TextBox hourTextBox = (TextBox)this.groupBox1.Controls[hourTextBoxName];
+					TextBox minTextBox = (TextBox)this.groupBox1.Controls[minTextBoxName];
+					hourTextBox.Text = Convert.ToString(hour);
+					minTextBox.Text = Convert.ToString(min);
 				}
 				return;
 			}
 			this.radioButton2.Checked = true;
 			for (int j = 1; j <= 7; j++)
 			{
-				FlowLayoutPanel flowLayoutPanel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + j];
-				if (flowLayoutPanel != null)
+				FlowLayoutPanel panel = (FlowLayoutPanel)this.groupBox1.Controls["flowLayoutPanel" + j];
+				if (panel != null)
 				{
-					for (int k = 0; k < 24; k++)
+					for (int hour = 0; hour < 24; hour++)
 					{
-						CheckBox checkBox = (CheckBox)flowLayoutPanel.Controls["checkBoxSun_" + k];
-						if (checkBox != null)
+						CheckBox sun = (CheckBox)panel.Controls["checkBoxSun_" + hour];
+						if (sun != null)
 						{
-							checkBox.Checked = this.db.cntDayRule(this.usrCombo.Text, "SUN", k) > 0;
+							sun.Checked = this.db.cntDayRule(this.usrCombo.Text, "SUN", hour) > 0;
 						}
-						CheckBox checkBox2 = (CheckBox)flowLayoutPanel.Controls["checkBoxMon_" + k];
-						if (checkBox2 != null)
+						CheckBox mon = (CheckBox)panel.Controls["checkBoxMon_" + hour];
+						if (mon != null)
 						{
-							checkBox2.Checked = this.db.cntDayRule(this.usrCombo.Text, "MON", k) > 0;
+							mon.Checked = this.db.cntDayRule(this.usrCombo.Text, "MON", hour) > 0;
 						}
-						CheckBox checkBox3 = (CheckBox)flowLayoutPanel.Controls["checkBoxTue_" + k];
-						if (checkBox3 != null)
+						CheckBox tue = (CheckBox)panel.Controls["checkBoxTue_" + hour];
+						if (tue != null)
 						{
-							checkBox3.Checked = this.db.cntDayRule(this.usrCombo.Text, "TUE", k) > 0;
+							tue.Checked = this.db.cntDayRule(this.usrCombo.Text, "TUE", hour) > 0;
 						}
-						CheckBox checkBox4 = (CheckBox)flowLayoutPanel.Controls["checkBoxWed_" + k];
-						if (checkBox4 != null)
+						CheckBox wed = (CheckBox)panel.Controls["checkBoxWed_" + hour];
+						if (wed != null)
 						{
-							checkBox4.Checked = this.db.cntDayRule(this.usrCombo.Text, "WED", k) > 0;
+							wed.Checked = this.db.cntDayRule(this.usrCombo.Text, "WED", hour) > 0;
 						}
-						CheckBox checkBox5 = (CheckBox)flowLayoutPanel.Controls["checkBoxThr_" + k];
-						if (checkBox5 != null)
+						CheckBox thu = (CheckBox)panel.Controls["checkBoxThr_" + hour];
+						if (thu != null)
 						{
-							checkBox5.Checked = this.db.cntDayRule(this.usrCombo.Text, "THU", k) > 0;
+							thu.Checked = this.db.cntDayRule(this.usrCombo.Text, "THU", hour) > 0;
 						}
-						CheckBox checkBox6 = (CheckBox)flowLayoutPanel.Controls["checkBoxFri_" + k];
-						if (checkBox6 != null)
+						CheckBox fri = (CheckBox)panel.Controls["checkBoxFri_" + hour];
+						if (fri != null)
 						{
-							checkBox6.Checked = this.db.cntDayRule(this.usrCombo.Text, "FRI", k) > 0;
+							fri.Checked = this.db.cntDayRule(this.usrCombo.Text, "FRI", hour) > 0;
 						}
-						CheckBox checkBox7 = (CheckBox)flowLayoutPanel.Controls["checkBoxSat_" + k];
-						if (checkBox7 != null)
+						CheckBox sat = (CheckBox)panel.Controls["checkBoxSat_" + hour];
+						if (sat != null)
 						{
-							checkBox7.Checked = this.db.cntDayRule(this.usrCombo.Text, "SAT", k) > 0;
+							sat.Checked = this.db.cntDayRule(this.usrCombo.Text, "SAT", hour) > 0;
 						}
 					}
 				}
@@ -3499,31 +3492,23 @@ namespace iKeeperMail
 			{
 				return;
 			}
-			string text = this.usrCombo.Text;
+			string id = this.usrCombo.Text;
 			DateTime now = DateTime.Now;
 			NtpInfo ntpInfo = Util.getTimeNTP(Config.getString("time_server"), 0);
-			bool isSuccess = ntpInfo.isSuccess;
-			if (isSuccess)
+			if (ntpInfo.isSuccess)
 			{
 				now = ntpInfo.date;
-				NLog.Logger logger = EtcSetting.logger;
-				string[] array = new string[5];
-				array[0] = "[tray] NTPServer=[";
-				array[1] = ntpInfo.server;
-				array[2] = "], Date=[";
-				array[3] = now.ToString();
-				array[4] = "]";
-				logger.Debug(string.Concat(array));
+				EtcSetting.logger.Debug("[tray] NTPServer=[" + ntpInfo.server + "], Date=[" + now + "]");
 			}
 			try
 			{
-				if (this.db.isQuota(text, now.ToShortDateString()))
+				if (this.db.isQuota(id, now.ToShortDateString()))
 				{
-					this.db.updateUseQuota(text, now.ToShortDateString(), now.ToShortTimeString(), 0);
+					this.db.updateUseQuota(id, now.ToShortDateString(), now.ToShortTimeString(), 0);
 				}
 				else
 				{
-					this.db.insertUseQuota(text, now.ToShortDateString(), now.ToShortTimeString(), 0);
+					this.db.insertUseQuota(id, now.ToShortDateString(), now.ToShortTimeString(), 0);
 				}
 				MessageBox.Show("사용시간이 초기화되었습니다!", "iKeeper Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				EtcSetting.logger.Info("[tray] Used Quota is Inited.");
