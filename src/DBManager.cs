@@ -399,7 +399,7 @@ namespace iKeeperMail
 
         public int cntDayRule(String id, String day, int hour)
         {
-            int quota = 0;
+            int cnt = 0;
 
             using (SQLiteConnection CONN = this.getConnection())
             {
@@ -427,14 +427,14 @@ namespace iKeeperMail
                         {
                             while (iDR.HasRows && iDR.Read())
                             {
-                                quota = iDR.GetInt32(0);
+                                cnt = iDR.GetInt32(0);
                             }
                         }
                     }
                 }
                 catch (Exception e)
                 {
-                    logger.Error("[cntDayConfig]Error! msg=[" + e.Message + "]");
+                    logger.Error("[cntDayRule]Error! msg=[" + e.Message + "]");
                 }
                 finally
                 {
@@ -442,7 +442,7 @@ namespace iKeeperMail
                 }
             }
 
-            return quota;
+            return cnt;
         }
 
         public void initDayRule(String id)
@@ -467,7 +467,7 @@ namespace iKeeperMail
                 }
                 catch (Exception e)
                 {
-                    logger.Error("[initDayConfig]Error! msg=[" + e.Message + "]");
+                    logger.Error("[initDayRule]Error! msg=[" + e.Message + "]");
                 }
                 finally
                 {
@@ -506,7 +506,7 @@ namespace iKeeperMail
                 }
                 catch (Exception e)
                 {
-                    logger.Error("[insertDayConfig]Error! msg=[" + e.Message + "]");
+                    logger.Error("[insertDayRule]Error! msg=[" + e.Message + "]");
                 }
                 finally
                 {
@@ -756,7 +756,7 @@ namespace iKeeperMail
                                 paused = iDR.GetInt32(0);
                             }
 
-                            bIsPaused = (paused == 1) ? true : false;
+                            bIsPaused = paused == 1;
                         }
                     }
                 }
@@ -1011,7 +1011,6 @@ namespace iKeeperMail
 
                         CMD.CommandText = lsQuery.ToString();
                         CMD.Parameters.Add(new SQLiteParameter("@id", id));
-                        CMD.Parameters.Add(new SQLiteParameter("@id", id));
                         CMD.Parameters.Add(new SQLiteParameter("@day", day));
 
                         using (SQLiteDataReader iDR = CMD.ExecuteReader())
@@ -1030,7 +1029,7 @@ namespace iKeeperMail
                 }
                 catch (Exception e)
                 {
-                    logger.Error("[selectConfig]Error! msg=[" + e.Message + "]");
+                    logger.Error("[selectConfigInfo]Error! msg=[" + e.Message + "]");
                 }
                 finally
                 {
