@@ -40,7 +40,6 @@ namespace iKeeperMail
         {
             try
             {
-                string ret = string.Empty;
                 RegistryKey rk = Registry.LocalMachine.OpenSubKey(regSubKey, true);
                 if (rk == null)
                 {
@@ -70,7 +69,6 @@ namespace iKeeperMail
         {
             try
             {
-                string ret = string.Empty;
                 RegistryKey rk = Registry.LocalMachine.OpenSubKey(regSubKey, true);
                 if (rk != null && isValue(regSubKey, regKey))
                 {

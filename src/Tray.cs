@@ -652,7 +652,6 @@ namespace iKeeperMail
 
             string name = mbo["Name"].ToString();
             string epath = Convert.ToString(mbo["ExecutablePath"]);
-            DBManager db = new DBManager();
             if (name.Equals("dogsvc.exe") && db.selectFlag() == 0)
             {
                 try

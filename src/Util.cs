@@ -65,8 +65,7 @@ namespace iKeeperMail
                 {
                     try
                     {
-                        SNTPClient client = null;
-                        client = new SNTPClient(serverList[i]);
+                        SNTPClient client = new SNTPClient(serverList[i]);
                         client.Connect(false);
 
                         DateTime resultDateTime = client.ReceiveTimestamp;
